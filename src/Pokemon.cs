@@ -362,3 +362,23 @@ public sealed class RandomSeed {
         return pid * 0xEEB9EB65 + 0xA3561A1;
     }
 }
+/// <summary>
+/// An entry's nature or ability. RANDOM is the nature and ALL the ability stored when none is given.
+/// </summary>
+public enum Band {
+    HARDY,
+    MODEST,
+    NAUGHTY,
+    SERIOUS,
+    RANDOM,
+    ALL,
+    POWER
+}
+/// <summary>
+/// Where an entry comes from. NORMAL is stored when none is given.
+/// </summary>
+public enum Grade {
+    NORMAL,
+    MINI,
+    TORNEY
+}
