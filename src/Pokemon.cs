@@ -46,7 +46,7 @@ public class ItemEntry {
     /// When no location is given, 3060 is stored. Table rows with no number after the nature all
     /// end up with this value.
     /// </summary>
-    public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, DateTime dateAdded, Grade source) : this(pokemon, id, sId, personality, female, nature, (ushort)3060, dateAdded, source) {
+    public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, DateTime dateAdded, Grade source) : this(pokemon, id, sId, personality, female, nature, 3060, dateAdded, source) {
     }
 
     /// <summary>
@@ -67,7 +67,7 @@ public class ItemEntry {
     public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, Band ability, DateTime dateAdded) : this(pokemon, id, sId, personality, female, nature, ability, dateAdded, Grade.NORMAL) {
     }
 
-    public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, Band ability, DateTime dateAdded, Grade source) : this(pokemon, id, sId, personality, female, nature, (ushort)3060, ability, dateAdded, source) {
+    public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, Band ability, DateTime dateAdded, Grade source) : this(pokemon, id, sId, personality, female, nature, 3060, ability, dateAdded, source) {
     }
 
     public ItemEntry(ushort pokemon, ushort id, ushort sId, uint personality, bool female, Band nature, ushort location, Band ability, DateTime dateAdded) : this(pokemon, id, sId, personality, female, nature, location, ability, dateAdded, Grade.NORMAL) {
@@ -252,7 +252,7 @@ public sealed class ItemVariant : ItemEntry {
     /// <summary>
     /// With no location given, 3060 is passed on, as in the ItemEntry overloads.
     /// </summary>
-    public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, DateTime dateAdded, Grade source) : base(pokemon, id, sId, 1, female, nature, (ushort)3060, dateAdded, source) {
+    public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, DateTime dateAdded, Grade source) : base(pokemon, id, sId, 1, female, nature, 3060, dateAdded, source) {
     }
 
     public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, ushort location, DateTime dateAdded) : base(pokemon, id, sId, 1, female, nature, location, dateAdded, Grade.NORMAL) {
@@ -267,7 +267,7 @@ public sealed class ItemVariant : ItemEntry {
     public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, Band ability, DateTime dateAdded) : base(pokemon, id, sId, 1, female, nature, ability, dateAdded, Grade.NORMAL) {
     }
 
-    public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, Band ability, DateTime dateAdded, Grade source) : base(pokemon, id, sId, 1, female, nature, (ushort)3060, ability, dateAdded, source) {
+    public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, Band ability, DateTime dateAdded, Grade source) : base(pokemon, id, sId, 1, female, nature, 3060, ability, dateAdded, source) {
     }
 
     public ItemVariant(ushort pokemon, ushort id, ushort sId, bool female, Band nature, ushort location, Band ability, DateTime dateAdded) : base(pokemon, id, sId, 1, female, nature, location, ability, dateAdded, Grade.NORMAL) {
