@@ -281,10 +281,10 @@ public sealed class ItemVariant : ItemEntry {
 /// across threads needs outside synchronization.
 /// </summary>
 public sealed class RandomSeed {
-    private uint pid;
+    private uint seed;
 
-    public RandomSeed(uint pid) {
-        this.pid = pid;
+    public RandomSeed(uint seed) {
+        this.seed = seed;
     }
 
     /// <summary>
@@ -294,11 +294,11 @@ public sealed class RandomSeed {
     }
 
     public uint GetValue() {
-        return pid;
+        return seed;
     }
 
-    public void SetValue(uint pid) {
-        this.pid = pid;
+    public void SetValue(uint seed) {
+        this.seed = seed;
     }
 
     /// <summary>
@@ -306,11 +306,11 @@ public sealed class RandomSeed {
     /// 0xAEE0.
     /// </summary>
     public uint GetHigh() {
-        return pid >> 16;
+        return seed >> 16;
     }
 
     public uint GetLow() {
-        return pid & 0xFFFF;
+        return seed & 0xFFFF;
     }
 
     /// <summary>
@@ -318,8 +318,8 @@ public sealed class RandomSeed {
     /// the first call returns 0x6073 (24691).
     /// </summary>
     public uint Next() {
-        pid = ComputeNext();
-        return pid;
+        seed = ComputeNext();
+        return seed;
     }
 
     /// <summary>
@@ -327,8 +327,8 @@ public sealed class RandomSeed {
     /// changes the same state.
     /// </summary>
     public uint NextWide() {
-        pid = ComputeNextWide();
-        return pid;
+        seed = ComputeNextWide();
+        return seed;
     }
 
     /// <summary>
@@ -346,20 +346,20 @@ public sealed class RandomSeed {
     }
 
     /// <summary>
-    /// Leaves pid untouched, so this can be used to look at the next value without advancing. Next
+    /// Leaves seed untouched, so this can be used to look at the next value without advancing. Next
     /// is the form that advances.
     /// </summary>
     public uint ComputeNext() {
         // The multiply-add on uint wraps modulo 2^32 in the default unchecked context. In a
-        // checked context it would throw OverflowException instead. For example, from pid 1 this
+        // checked context it would throw OverflowException instead. For example, from seed 1 this
         // gives 0x41C64E6D + 0x6073 = 0x41C6AEE0.
-        return pid * 0x41C64E6D + 0x6073;
+        return seed * 0x41C64E6D + 0x6073;
     }
 
     public uint ComputeNextWide() {
         // The same wrapping rule as ComputeNext applies here, with a different multiplier and
-        // addend. From pid 0 the result is just the addend, 0xA3561A1.
-        return pid * 0xEEB9EB65 + 0xA3561A1;
+        // addend. From seed 0 the result is just the addend, 0xA3561A1.
+        return seed * 0xEEB9EB65 + 0xA3561A1;
     }
 }
 /// <summary>
